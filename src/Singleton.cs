@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Singleton<T> : MonoBehaviour where T : MonoBehaviour {
+
+	public static T Instance;
+
+	public void Awake()
+	{
+		Instance = this as T;
+	}
+
+}
